@@ -1,0 +1,8 @@
+namespace BravoTra.Models.CowTrade
+{
+    public class AcquireAuthorisationRequestModel : AppRequestModel
+    {
+        public RvoAccount Warrantee { get; set; }
+        public RvoAccount Warranter { get; set; }
+    }
+}

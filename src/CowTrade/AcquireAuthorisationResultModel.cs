@@ -1,0 +1,6 @@
+namespace BravoTra.Models.CowTrade
+{
+    public class AcquireAuthorisationResultModel : QueryResultModel
+    {
+    }
+}

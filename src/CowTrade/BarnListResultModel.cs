@@ -1,0 +1,9 @@
+using System.Collections.Generic;
+
+namespace BravoTra.Models.CowTrade
+{
+    public class BarnListResultModel : QueryResultModel
+    {
+        public List<AnimalInfo> Animals { get; set; }
+    }
+}

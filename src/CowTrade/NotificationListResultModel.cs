@@ -1,0 +1,9 @@
+using System.Collections.Generic;
+
+namespace BravoTra.Models.CowTrade
+{
+    public class NotificationListResultModel : QueryResultModel
+    {
+        public List<NotificationInfo> Notifications { get; set; }
+    }
+}

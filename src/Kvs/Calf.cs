@@ -1,0 +1,23 @@
+namespace BravoTra.Models.Kvs
+{
+    /// <summary>
+    /// One calf of a ride as returned by Kvs, with its scan and qualification state.
+    /// </summary>
+    public class Calf : CalfBase
+    {
+        public bool IsExtra { get; set; }
+
+        public bool IsScanned { get; set; }
+
+        public bool IsQualified { get; set; }
+
+        public string Sex { get; set; }
+
+        public string HairColour { get; set; }
+        /// <summary>
+        /// A count of days, with no date attached.
+        /// </summary>
+        public int DaysOfLife { get; set; }
+        public string Remarks { get; set; }
+    }
+}

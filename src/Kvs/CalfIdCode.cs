@@ -1,0 +1,11 @@
+namespace BravoTra.Models.Kvs
+{
+    /// <summary>
+    /// Identifies a calf by its life code and country code.
+    /// </summary>
+    public class CalfIdCode
+    {
+        public string LifeCode { get; set; }
+        public string CountryCode { get; set; }
+    }
+}

@@ -1,0 +1,10 @@
+namespace BravoTra.Models.Kvs
+{
+    /// <summary>
+    /// Asks for a pending ride by its id.
+    /// </summary>
+    public class GetPendingRideRequestModel : KvsRequestModel
+    {
+        public string RideId { get; set; }
+    }
+}

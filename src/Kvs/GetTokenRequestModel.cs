@@ -1,0 +1,13 @@
+namespace BravoTra.Models.Kvs
+{
+    /// <summary>
+    /// Supplier and user credentials used to get a token.
+    /// </summary>
+    public class GetTokenRequestModel : KvsRequestModel
+    {
+        public string KvsSupplierUserName { get; set; }
+        public string KvsSupplierPassword { get; set; }
+        public string KvsUserName { get; set; }
+        public string KvsUserPassword { get; set; }
+    }
+}

@@ -1,0 +1,13 @@
+namespace BravoTra.Models.Kvs
+{
+    /// <summary>
+    /// The same four credentials as GetTokenRequestModel, without the request base.
+    /// </summary>
+    public class KvsTokenRequestCredentials
+    {
+        public string KvsSupplierUserName { get; set; }
+        public string KvsSupplierPassword { get; set; }
+        public string KvsUserName { get; set; }
+        public string KvsUserPassword { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace BravoTra.Models.KvsLogfiles
+{
+    public class GetKvsLogfileRequestModel : AppRequestModel
+    {
+        public string UserName { get; set; }
+    }
+}

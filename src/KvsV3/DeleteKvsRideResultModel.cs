@@ -1,0 +1,13 @@
+using System.Collections.Generic;
+
+namespace BravoTra.Models.KvsV3
+{
+    /// <summary>
+    /// The deleted ride's id and the calf codes it held.
+    /// </summary>
+    public class DeleteKvsRideResultModel : KvsResultBase
+    {
+        public string RideId { get; set; }
+        public List<CalfIdCode> CalfIdCodes { get; set; }
+    }
+}

@@ -1,0 +1,13 @@
+using System;
+
+namespace BravoTra.Models.KvsV3
+{
+    /// <summary>
+    /// RideId is typed as a Guid here, while the request carries it as a string.
+    /// </summary>
+    public class ReceiveRideFinishedResultModel : KvsResultBase
+    {
+        public System.Guid RideId { get; set; }
+        public int NumberOfCalfs { get; set; }
+    }
+}

@@ -1,0 +1,12 @@
+namespace BravoTra.Models.LivestockTransport
+{
+    /// <summary>
+    /// Login data for the transport reporting account of a driver.
+    /// </summary>
+    public class LivestockTransportDriver
+    {
+        public string KvsUserName { get; set; }
+        public string KvsPassword { get; set; }
+        public string AccountType { get; set; }
+    }
+}

@@ -1,0 +1,10 @@
+namespace BravoTra.Models.LivestockTransport
+{
+    /// <summary>
+    /// Concrete scan record type with no additions.
+    /// </summary>
+    public class ScanInfo: ScanInfoBase
+    {
+        public ScanInfo() { } 
+    }
+}
