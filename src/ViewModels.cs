@@ -79,6 +79,20 @@ namespace BravoTra.Models
     }
 
     /// <summary>
+    /// One stay of an animal at a location, as listed in its registry history.
+    /// </summary>
+    public class LocationInfo
+    {
+    }
+
+    /// <summary>
+    /// One registry measure on an animal.
+    /// </summary>
+    public class Measure
+    {
+    }
+
+    /// <summary>
     /// Vki is created in the constructor and is never null on a new instance. The lists Locations,
     /// Measures, Descendants and ExportWorthinessList start as null and must be checked.
     /// </summary>
@@ -194,6 +208,13 @@ namespace BravoTra.Models
         public bool UseSecureProtocol { get; set; }
         public string TraderCode { get; set; }
         public string TraderPassword { get; set; }
+    }
+
+    /// <summary>
+    /// The app user that sends a request.
+    /// </summary>
+    public class AppUser
+    {
     }
 
     public class PendingBirthRegistration : AnimalBase
@@ -393,6 +414,27 @@ namespace BravoTra.Models
         public int AdministrationId { get; set; }
 
         public byte[] Logo { get; set; }
+    }
+
+    /// <summary>
+    /// Base of the users that the livestock trade and company register apps log in with.
+    /// </summary>
+    public class PostgreSqlUser
+    {
+    }
+
+    /// <summary>
+    /// Organisation that a trader or transporter deals with.
+    /// </summary>
+    public class OrganisationBase
+    {
+    }
+
+    /// <summary>
+    /// Account details that a reference tables result carries.
+    /// </summary>
+    public class AccountInfoBase
+    {
     }
 
     /// <summary>
