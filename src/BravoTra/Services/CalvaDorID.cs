@@ -61,26 +61,15 @@ namespace BravoTra.Services
             countryCode = country.ISO;
 
             // A horse's UELN holds letters; every other life code is digits only.
-            if (animalType == AnimalType.Paard)
+            bool horse = animalType == AnimalType.Paard;
+            if (!lifeCode.All(c => c == ' ' || (horse ? char.IsLetterOrDigit(c) : c >= '0' && c <= '9')))
             {
-                if (!lifeCode.All(c => c == ' ' || char.IsLetterOrDigit(c)))
-                {
-                    errorMessage = Messages.Ongeldige_karakters_gevonden_in_levensnummer;
-                    return false;
-                }
-
-                lifeCode = lifeCode.Replace(" ", string.Empty).ToUpperInvariant();
+                errorMessage = horse ? Messages.Ongeldige_karakters_gevonden_in_levensnummer
+                    : Messages.Niet_numerieke__en_niet_spatie__karakters_gevonden_binnen_levensnummer;
+                return false;
             }
-            else
-            {
-                if (!lifeCode.All(c => c == ' ' || (c >= '0' && c <= '9')))
-                {
-                    errorMessage = Messages.Niet_numerieke__en_niet_spatie__karakters_gevonden_binnen_levensnummer;
-                    return false;
-                }
 
-                lifeCode = lifeCode.Replace(" ", string.Empty);
-            }
+            lifeCode = lifeCode.Replace(" ", string.Empty).ToUpperInvariant();
 
             // The control table holds the cattle ear-tag rules only.
             if (animalType != AnimalType.Rund)
@@ -95,6 +84,7 @@ namespace BravoTra.Services
                 return false;
             }
 
+            // A copy, since the lambdas below cannot use the ref parameter.
             string digits = lifeCode;
             NewDataSetIDControle rule = rules.FirstOrDefault(i => i.Lengte == digits.Length);
             if (rule == null)
@@ -123,7 +113,7 @@ namespace BravoTra.Services
 
             if (rule.WNLengte > 0)
             {
-                workNumber = lifeCode.Substring(int.Parse(rule.WNBegin) - 1, rule.WNLengte);
+                workNumber = digits.Substring(int.Parse(rule.WNBegin) - 1, rule.WNLengte);
             }
 
             return true;
