@@ -20,13 +20,9 @@ namespace BravoTra.Models.LivestockTransport
 
         public DateTime? StartTime { get; set; }
 
-        /// <summary>
-        /// Start and end mileage are typed as dates here, while the request model uses integers for
-        /// the same values.
-        /// </summary>
-        public DateTime? StartMileage { get; set; }
+        public int? StartMileage { get; set; }
 
-        public DateTime? EndMileage { get; set; }
+        public int? EndMileage { get; set; }
 
         public int? StartAddressId { get; set; }
 

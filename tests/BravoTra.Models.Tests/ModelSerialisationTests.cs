@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text.Json;
 using BravoTra.Models.LivestockTrade;
+using BravoTra.Models.LivestockTransport;
 using Xunit;
 
 namespace BravoTra.Models.Tests
@@ -30,6 +31,17 @@ namespace BravoTra.Models.Tests
             Assert.True(copy.IncludeUbnNames);
             Assert.Equal("123456789", copy.EartagRequests.Single().LifeNumber);
             Assert.Equal(1, copy.EartagRequests.Single().AnimalType);
+        }
+
+        [Fact]
+        public void UpdateRideInfoRequest_MileageReadsAsRideInfo()
+        {
+            UpdateRideInfoRequestModel request = new UpdateRideInfoRequestModel { StartMileage = 120345, EndMileage = 120512 };
+
+            RideInfo rideInfo = JsonSerializer.Deserialize<RideInfo>(JsonSerializer.Serialize(request));
+
+            Assert.Equal(120345, rideInfo.StartMileage);
+            Assert.Equal(120512, rideInfo.EndMileage);
         }
 
         [Fact]
