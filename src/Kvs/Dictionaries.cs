@@ -3,8 +3,8 @@ using System.Collections.Generic;
 namespace BravoTra.Models.Kvs
 {
     /// <summary>
-    /// This file sits in the KvsV3 folder but is declared in the Kvs namespace, so it must be
-    /// referenced as Kvs.Dictionaries.
+    /// Declared in the Kvs namespace, beside KvsV3.Dictionaries, so it must be referenced as
+    /// Kvs.Dictionaries.
     /// </summary>
     public class Dictionaries
     {
